@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace Task06;
+
+public partial class App : Application
+{
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Zadatak07
+{
+    public partial class App : Application
+    {
+    }
+}

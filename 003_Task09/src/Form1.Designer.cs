@@ -1,0 +1,20 @@
+namespace Task09 {
+    partial class Form1 {
+        /// <summary>
+        ///  Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        ///  Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing) {
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        #endregion
+    }
+}

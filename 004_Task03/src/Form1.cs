@@ -1,0 +1,6 @@
+namespace Task03
+{
+    public partial class Form1 : Form
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Task08.Model;
+using Task08.ViewModel;
+
+namespace Task08.Service;
+
+public static class AutoService
+{
+  /// <summary>
+  /// Static entry point that supplies the record the screen shows.
+  /// </summary>
+  public static AutoVM GetAuto()
+  {
+    return null;
+  }
+}

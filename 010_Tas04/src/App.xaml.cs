@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace Tas04;
+
+public partial class App : Application
+{
+}

@@ -1,0 +1,11 @@
+using Task07.Service;
+using System.Windows;
+
+namespace Task07;
+
+/// <summary>
+/// Interaction logic for MainWindow.xaml
+/// </summary>
+public partial class MainWindow : Window
+{
+}

@@ -1,0 +1,30 @@
+using Task07.Model;
+using Task07.ViewModel;
+
+namespace Task07.Service
+{
+    public class AutomobiliService
+    {
+        /// <summary>
+        /// Each call builds a new, unshared car, so edits to one result never reach another.
+        /// </summary>
+        public static AutomobilView GetAutomobil()
+        {
+            Vrsta vrsta = new Vrsta()
+            {
+                Naziv = "Osobni automobil"
+            };
+
+            //promjenili smo u AutomobilView jer u modelu nemamo notify property changed
+            AutomobilView automobil = new AutomobilView ()
+            {
+                Vrsta = vrsta,
+                RegistracijskaOznaka = "24 6543 213 665",
+                Boja = "Srebrna",
+                GodinaPrveRegistracije = 1990
+            };
+
+            return automobil;
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace korisnickeKontrole;
+
+public partial class App : System.Windows.Application
+{
+}
