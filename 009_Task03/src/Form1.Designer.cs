@@ -19,5 +19,79 @@ namespace Task03
             }
             base.Dispose(disposing);
         }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        ///  Required method for Designer support - do not modify
+        ///  the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            viewForm = new ViewForm();
+            btnChageColor = new Button();
+            btnChangeWindowState = new Button();
+            btnAddButton = new Button();
+            SuspendLayout();
+            // 
+            // viewForm
+            // 
+            viewForm.Location = new Point(230, 20);
+            viewForm.StartPosition = FormStartPosition.Manual;
+            viewForm.Text = "ViewForm";
+            // 
+            // btnChageColor
+            // 
+            btnChageColor.Location = new Point(12, 12);
+            btnChageColor.Name = "btnChageColor";
+            btnChageColor.Size = new Size(160, 30);
+            btnChageColor.TabIndex = 0;
+            btnChageColor.Text = "Change Color";
+            btnChageColor.UseVisualStyleBackColor = true;
+            btnChageColor.Click += btnChageColor_Click;
+            // 
+            // btnChangeWindowState
+            // 
+            btnChangeWindowState.Location = new Point(12, 48);
+            btnChangeWindowState.Name = "btnChangeWindowState";
+            btnChangeWindowState.Size = new Size(160, 30);
+            btnChangeWindowState.TabIndex = 1;
+            btnChangeWindowState.Text = "Change Window State";
+            btnChangeWindowState.UseVisualStyleBackColor = true;
+            btnChangeWindowState.Click += btnChangeWindowState_Click;
+            // 
+            // btnAddButton
+            // 
+            btnAddButton.Location = new Point(12, 84);
+            btnAddButton.Name = "btnAddButton";
+            btnAddButton.Size = new Size(160, 30);
+            btnAddButton.TabIndex = 2;
+            btnAddButton.Text = "Add Button";
+            btnAddButton.UseVisualStyleBackColor = true;
+            btnAddButton.Click += btnAddButton_Click;
+            // 
+            // Form1
+            // 
+            AutoScaleDimensions = new SizeF(7F, 15F);
+            AutoScaleMode = AutoScaleMode.Font;
+            ClientSize = new Size(184, 126);
+            Controls.Add(btnChageColor);
+            Controls.Add(btnChangeWindowState);
+            Controls.Add(btnAddButton);
+            Location = new Point(20, 20);
+            Name = "Form1";
+            StartPosition = FormStartPosition.Manual;
+            Text = "Form1";
+            TopMost = true;
+            Load += Form1_Load;
+            ResumeLayout(false);
+        }
+
+        #endregion
+
+        private ViewForm viewForm;
+        private Button btnChageColor;
+        private Button btnChangeWindowState;
+        private Button btnAddButton;
     }
 }

@@ -10,5 +10,17 @@ namespace Task03
             // them.
             InitializeComponent();
         }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // Form1 is TopMost, so its buttons stay reachable while the ViewForm is maximized.
+            viewForm.Show();
+        }
+
+        private void btnChageColor_Click(object sender, EventArgs e) => viewForm.ChageColor();
+
+        private void btnChangeWindowState_Click(object sender, EventArgs e) => viewForm.ChangeWindowState();
+
+        private void btnAddButton_Click(object sender, EventArgs e) => viewForm.AddButton();
     }
 }

@@ -10,6 +10,12 @@ namespace Task02
     /// </summary>
     public class AnalogClock : UserControl
     {
+        public AnalogClock()
+        {
+            // Each frame is painted off screen and shown whole, so the hands drawn last stay visible.
+            DoubleBuffered = true;
+        }
+
         bool _showSeconds = true;
         /// <summary>
         /// Показывать или не показывать секундную стрелку на циферблате
@@ -111,7 +117,9 @@ namespace Task02
 
             // Запускаем рисование по новой через 10 миллисекунд
             Thread.Sleep(10);
-            Refresh();
+            // Invalidate queues the next paint; Refresh here would paint again inside this one and
+            // overflow the stack.
+            Invalidate();
         }
 
         protected override void Dispose(bool disposing)

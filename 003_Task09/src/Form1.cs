@@ -1,0 +1,4 @@
+namespace Task09 {
+    public partial class Form1 : Form {
+    }
+}
