@@ -2,6 +2,33 @@ namespace Task03
 {
     public partial class CustomProgressBar : UserControl
     {
+        /// <summary>
+        /// Corner radius of the bar's rounded outline; the bar is drawn this much above the bottom edge.
+        /// </summary>
+        private const int Radius = 8;
+
+        private Color _color;
+        private Color _borderColor;
+        private Font _percentageFont;
+        // Shows the percentage; String.Format throws on a null format.
+        private string _outputFormat = "{0}%";
+        // Maximum and step start as a ProgressBar's do.
+        private int _max = 100;
+        private int _step = 10;
+        private int _value;
+        private Graphics _graph;
+        private Graphics _parentGraphics;
+
+        /// <summary>
+        /// The current value, which PerformStep advances.
+        /// </summary>
+        private int value => _value;
+
+        /// <summary>
+        /// The width the bar is drawn in.
+        /// </summary>
+        private int width => Width;
+
         public Color BackgroundColor
         {
             get { return _color; }
@@ -111,6 +138,16 @@ namespace Task03
             var textBrush = new SolidBrush(textColor);
             _graph.DrawString(text, percentageFont, textBrush, 5, textY);
         }
+
+        /// <summary>
+        /// The shade of <paramref name="c"/> <paramref name="steps"/> steps away: lighter for a positive
+        /// count, darker for a negative one, each channel kept within 0 to 255.
+        /// </summary>
+        private Color GetGradientColor(Color c, int steps) => Color.FromArgb(
+            Math.Max(0, Math.Min(255, c.R + steps * 32)),
+            Math.Max(0, Math.Min(255, c.G + steps * 32)),
+            Math.Max(0, Math.Min(255, c.B + steps * 32))
+        );
 
         /// <summary>
         /// Alpha is dropped, so the result is always opaque.
