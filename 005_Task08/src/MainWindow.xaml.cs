@@ -1,4 +1,5 @@
 using System.Windows;
+using Task08.Service;
 
 namespace Task08;
 
@@ -7,4 +8,9 @@ namespace Task08;
 /// </summary>
 public partial class MainWindow : Window
 {
+  public MainWindow()
+  {
+    InitializeComponent();
+    DataContext = AutoService.GetAuto();
+  }
 }

@@ -8,4 +8,9 @@ namespace Task07;
 /// </summary>
 public partial class MainWindow : Window
 {
+    public MainWindow()
+    {
+        InitializeComponent();
+        DataContext = AutomobiliService.GetAutomobil();
+    }
 }

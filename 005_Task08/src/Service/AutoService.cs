@@ -10,6 +10,13 @@ public static class AutoService
   /// </summary>
   public static AutoVM GetAuto()
   {
-    return null;
+    Auto auto = new Auto
+    {
+      Vrsta = new Vrsta { Naziv = "Osobni automobil" },
+      RegistracijskaOznaka = "ZG 4521-KL",
+      Boja = "Plava",
+      GodinaPrveRegistracije = 2018
+    };
+    return new AutoVM(auto);
   }
 }

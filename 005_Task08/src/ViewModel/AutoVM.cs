@@ -13,6 +13,17 @@ public class AutoVM : INotifyPropertyChanged
   public event PropertyChangedEventHandler PropertyChanged;
 
   /// <summary>
+  /// Copies the record's values; its Vrsta is shared by reference.
+  /// </summary>
+  public AutoVM(Auto auto)
+  {
+    Vrsta = auto.Vrsta;
+    RegistracijskaOznaka = auto.RegistracijskaOznaka;
+    Boja = auto.Boja;
+    GodinaPrveRegistracije = auto.GodinaPrveRegistracije;
+  }
+
+  /// <summary>
   /// Get-only, so Vrsta can be assigned only inside this class.
   /// </summary>
   public Vrsta Vrsta { get; }

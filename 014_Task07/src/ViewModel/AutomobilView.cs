@@ -72,5 +72,13 @@ namespace Task07.ViewModel
                 }
             }
         }
+
+        /// <summary>
+        /// Raises PropertyChanged with the name of the property whose setter calls it.
+        /// </summary>
+        private void NotifyPropertyChanged([CallerMemberName] string propertyName = "")
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
     }
 }
