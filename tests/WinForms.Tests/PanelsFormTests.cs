@@ -7,6 +7,10 @@ public class PanelsFormTests
 {
     static void Click(Form form, string name) => ((Button)form.Controls.Find(name, false)[0]).PerformClick();
 
+    // Each panel as SaveData writes it: X,Y,R,G,B.
+    static string[] Lines(Form form) => form.Controls.OfType<Panel>()
+        .Select(p => $"{p.Location.X},{p.Location.Y},{p.BackColor.R},{p.BackColor.G},{p.BackColor.B}").ToArray();
+
     [Fact]
     public void PanelsAreAddedMovedSavedOnCloseAndRestoredOnLoad()
     {
@@ -28,15 +32,13 @@ public class PanelsFormTests
             Click(form, "btnDown");
             Assert.Equal(new System.Drawing.Point(start.X + 10, start.Y + 10), panel.Location);
 
-            var saved = form.Controls.OfType<Panel>()
-                .Select(p => $"{p.Location.X},{p.Location.Y},{p.BackColor.R},{p.BackColor.G},{p.BackColor.B}").ToArray();
+            string[] saved = Lines(form);
             form.Close();
             Assert.Equal(saved, File.ReadAllLines("data.txt"));
 
             var restored = new Task07.Form1();
             restored.Show();
-            Assert.Equal(saved, restored.Controls.OfType<Panel>()
-                .Select(p => $"{p.Location.X},{p.Location.Y},{p.BackColor.R},{p.BackColor.G},{p.BackColor.B}"));
+            Assert.Equal(saved, Lines(restored));
             restored.Close();
         }
         finally

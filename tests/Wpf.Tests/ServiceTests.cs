@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Common;
@@ -24,8 +23,7 @@ public class ServiceTests
         Assert.Equal(("Osobni automobil", "24 6543 213 665", "Srebrna", 1990),
             (automobil.Vrsta.Naziv, automobil.RegistracijskaOznaka, automobil.Boja, automobil.GodinaPrveRegistracije));
 
-        var names = new List<string>();
-        automobil.PropertyChanged += (sender, e) => names.Add(e.PropertyName);
+        var names = Zadatak07Tests.Changes(automobil);
         automobil.Boja = "Crvena";
         automobil.GodinaPrveRegistracije = 1991;
         automobil.Boja = "Crvena";

@@ -7,7 +7,7 @@ using Xunit;
 
 public class Zadatak07Tests
 {
-    static List<string> Changes(INotifyPropertyChanged source)
+    internal static List<string> Changes(INotifyPropertyChanged source)
     {
         var names = new List<string>();
         source.PropertyChanged += (sender, e) => names.Add(e.PropertyName);
