@@ -82,7 +82,7 @@ namespace Task03
 
         protected override void OnPaint(PaintEventArgs pe)
         {
-            _graph = CreateGraphics();
+            _graph = pe.Graphics;
 
             Font percentageFont = _percentageFont ?? Font;
             Color textColor = this.BackColor.GetBrightness() < 0.5 ? Color.White : Color.Black;
@@ -96,6 +96,7 @@ namespace Task03
                     _parentGraphics = Parent.CreateGraphics();
 
                     mainColor = new SolidBrush(GetGradientColor(_parentGraphics.GetNearestColor(this.BackColor), 2));
+                    _parentGraphics.Dispose();
                 }
                 else
                 {
@@ -118,8 +119,10 @@ namespace Task03
             int scaledWidth = value * width / _max;
             var rect = new RectangleF(0, 0, scaledWidth, e.RectHeight);
 
-            _graph.FillRectangle(new SolidBrush(this.BackColor), 0, 0, width, e.RectHeight);
+            using var backBrush = new SolidBrush(this.BackColor);
+            _graph.FillRectangle(backBrush, 0, 0, width, e.RectHeight);
             _graph.FillRectangle(mainColor, rect);
+            mainColor.Dispose();
 
             string text;
 
@@ -133,9 +136,9 @@ namespace Task03
                 text = String.Format(_outputFormat, value * 100 / _max);
             }
 
-            int textY = (e.RectHeight - (int)_graph.MeasureString(text, Font).Height) + 6;
+            int textY = (e.RectHeight - (int)_graph.MeasureString(text, percentageFont).Height) + 6;
 
-            var textBrush = new SolidBrush(textColor);
+            using var textBrush = new SolidBrush(textColor);
             _graph.DrawString(text, percentageFont, textBrush, 5, textY);
         }
 

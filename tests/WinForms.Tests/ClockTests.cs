@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using Task01;
 using Task02Clock::Task02;
 using Xunit;
@@ -32,5 +33,32 @@ public class ClockTests
         Color onMinuteHand = bitmap.GetPixel(170 + (int)(80 * Math.Sin(minute)), 170 - (int)(80 * Math.Cos(minute)));
         Assert.Equal(clock.HandsColor.ToArgb(), onMinuteHand.ToArgb());
         Assert.Equal(clock.ClockColor.ToArgb(), bitmap.GetPixel(170, 30).ToArgb());
+    }
+
+    // Counts paints that start inside another paint, and stops them there.
+    class NestingClock : AnalogClock
+    {
+        int depth;
+        public int Deepest;
+
+        protected override void OnPaint(PaintEventArgs pe)
+        {
+            Deepest = Math.Max(Deepest, ++depth);
+            if (depth == 1)
+                base.OnPaint(pe);
+            depth--;
+        }
+    }
+
+    [Fact]
+    public void AnalogClockOnScreenPaintsOneFrameAtATime()
+    {
+        var clock = new NestingClock { Size = new Size(340, 340) };
+        var form = new Form { ClientSize = clock.Size };
+        form.Controls.Add(clock);
+        form.Show();
+        clock.Refresh();
+        form.Close();
+        Assert.Equal(1, clock.Deepest);
     }
 }

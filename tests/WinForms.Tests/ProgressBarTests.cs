@@ -9,7 +9,7 @@ using Xunit;
 
 public class ProgressBarTests
 {
-    // The bar paints straight onto the screen, so it is read back from there.
+    // What the bar painted on screen is read back from there.
     static Bitmap Capture(Control control)
     {
         for (int i = 0; i < 10; i++)
@@ -43,6 +43,9 @@ public class ProgressBarTests
         Bitmap atThirty = Capture(bar);
         Assert.InRange(FilledWidth(atThirty, bar.BackColor), bar.Width * 3 / 10 - 1, bar.Width * 3 / 10 + 1);
         Assert.True(HasText(atThirty, Color.White));
+        var drawn = new Bitmap(bar.Width, bar.Height);
+        bar.DrawToBitmap(drawn, new Rectangle(Point.Empty, bar.Size));
+        Assert.Equal(FilledWidth(atThirty, bar.BackColor), FilledWidth(drawn, bar.BackColor));
 
         for (int i = 0; i < 7; i++)
             step.PerformClick();

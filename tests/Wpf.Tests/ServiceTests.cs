@@ -9,11 +9,17 @@ using Xunit;
 public class ServiceTests
 {
     [Fact]
-    public void GetAutoCopiesTheSampleRecordWithItsVrsta()
+    public void GetAutoCopiesTheSampleRecordAndItsSettersRaiseTheirNames()
     {
         var auto = AutoService.GetAuto();
         Assert.Equal(("Osobni automobil", "ZG 4521-KL", "Plava", 2018),
             (auto.Vrsta.Naziv, auto.RegistracijskaOznaka, auto.Boja, auto.GodinaPrveRegistracije));
+
+        var names = Zadatak07Tests.Changes(auto);
+        auto.RegistracijskaOznaka = "ZG 1000-AA";
+        auto.Boja = "Crvena";
+        auto.GodinaPrveRegistracije = 2019;
+        Assert.Equal(new[] { "RegistracijskaOznaka", "Boja", "GodinaPrveRegistracije" }, names);
     }
 
     [Fact]

@@ -28,10 +28,32 @@ public class AutoVM : INotifyPropertyChanged
   /// </summary>
   public Vrsta Vrsta { get; }
   
-  public string RegistracijskaOznaka { set; get; }
+  private string _registracijskaOznaka;
+  public string RegistracijskaOznaka
+  {
+    set { _registracijskaOznaka = value; OnPropertyChanged(); }
+    get { return _registracijskaOznaka; }
+  }
 
-  public string Boja { set; get; }
+  private string _boja;
+  public string Boja
+  {
+    set { _boja = value; OnPropertyChanged(); }
+    get { return _boja; }
+  }
 
-  public int GodinaPrveRegistracije { set; get; }
-  
+  private int _godinaPrveRegistracije;
+  public int GodinaPrveRegistracije
+  {
+    set { _godinaPrveRegistracije = value; OnPropertyChanged(); }
+    get { return _godinaPrveRegistracije; }
+  }
+
+  /// <summary>
+  /// Tells the bound screen that the named property has a new value.
+  /// </summary>
+  private void OnPropertyChanged([CallerMemberName] string propertyName = null)
+  {
+    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+  }
 }
