@@ -19,16 +19,6 @@ namespace Task03
         private Graphics _graph;
         private Graphics _parentGraphics;
 
-        /// <summary>
-        /// The current value, which PerformStep advances.
-        /// </summary>
-        private int value => _value;
-
-        /// <summary>
-        /// The width the bar is drawn in.
-        /// </summary>
-        private int width => Width;
-
         public Color BackgroundColor
         {
             get { return _color; }
@@ -116,11 +106,11 @@ namespace Task03
 
             // Integer math multiplies before dividing to keep precision, e.g. value 30, width 200,
             // max 120 gives 50 pixels.
-            int scaledWidth = value * width / _max;
+            int scaledWidth = _value * Width / _max;
             var rect = new RectangleF(0, 0, scaledWidth, e.RectHeight);
 
             using var backBrush = new SolidBrush(this.BackColor);
-            _graph.FillRectangle(backBrush, 0, 0, width, e.RectHeight);
+            _graph.FillRectangle(backBrush, 0, 0, Width, e.RectHeight);
             _graph.FillRectangle(mainColor, rect);
             mainColor.Dispose();
 
@@ -133,7 +123,7 @@ namespace Task03
             {
                 // OutputFormat receives an integer percentage as argument zero, e.g. 45 of 90
                 // gives 50.
-                text = String.Format(_outputFormat, value * 100 / _max);
+                text = String.Format(_outputFormat, _value * 100 / _max);
             }
 
             int textY = (e.RectHeight - (int)_graph.MeasureString(text, percentageFont).Height) + 6;

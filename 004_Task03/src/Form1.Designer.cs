@@ -5,7 +5,7 @@ namespace Task03
         /// <summary>
         ///  Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer? needDisposeComponents = null;
+        private System.ComponentModel.IContainer? components = null;
 
         /// <summary>
         ///  Clean up any resources being used.
@@ -13,9 +13,9 @@ namespace Task03
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (needDisposeComponents is not null))
+            if (disposing && (components is not null))
             {
-                needDisposeComponents.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
