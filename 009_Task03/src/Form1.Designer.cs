@@ -29,7 +29,7 @@ namespace Task03
         private void InitializeComponent()
         {
             viewForm = new ViewForm();
-            btnChageColor = new Button();
+            btnChangeColor = new Button();
             btnChangeWindowState = new Button();
             btnAddButton = new Button();
             SuspendLayout();
@@ -40,15 +40,15 @@ namespace Task03
             viewForm.StartPosition = FormStartPosition.Manual;
             viewForm.Text = "ViewForm";
             // 
-            // btnChageColor
+            // btnChangeColor
             // 
-            btnChageColor.Location = new Point(12, 12);
-            btnChageColor.Name = "btnChageColor";
-            btnChageColor.Size = new Size(160, 30);
-            btnChageColor.TabIndex = 0;
-            btnChageColor.Text = "Change Color";
-            btnChageColor.UseVisualStyleBackColor = true;
-            btnChageColor.Click += btnChageColor_Click;
+            btnChangeColor.Location = new Point(12, 12);
+            btnChangeColor.Name = "btnChangeColor";
+            btnChangeColor.Size = new Size(160, 30);
+            btnChangeColor.TabIndex = 0;
+            btnChangeColor.Text = "Change Color";
+            btnChangeColor.UseVisualStyleBackColor = true;
+            btnChangeColor.Click += btnChangeColor_Click;
             // 
             // btnChangeWindowState
             // 
@@ -75,7 +75,7 @@ namespace Task03
             AutoScaleDimensions = new SizeF(7F, 15F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(184, 126);
-            Controls.Add(btnChageColor);
+            Controls.Add(btnChangeColor);
             Controls.Add(btnChangeWindowState);
             Controls.Add(btnAddButton);
             Location = new Point(20, 20);
@@ -90,7 +90,7 @@ namespace Task03
         #endregion
 
         private ViewForm viewForm;
-        private Button btnChageColor;
+        private Button btnChangeColor;
         private Button btnChangeWindowState;
         private Button btnAddButton;
     }

@@ -17,7 +17,7 @@ namespace Task03
             viewForm.Show();
         }
 
-        private void btnChageColor_Click(object sender, EventArgs e) => viewForm.ChageColor();
+        private void btnChangeColor_Click(object sender, EventArgs e) => viewForm.ChangeColor();
 
         private void btnChangeWindowState_Click(object sender, EventArgs e) => viewForm.ChangeWindowState();
 

@@ -2,7 +2,7 @@ namespace Task03
 {
     public class ViewForm : System.Windows.Forms.Form
     {
-        public void ChageColor()
+        public void ChangeColor()
         {
             // Holds the old background so both colours survive; calling twice restores the
             // original.

@@ -16,7 +16,7 @@ public class ControllerFormTests
         void Click(string name) => ViewFormTests.Click((Button)form.Controls.Find(name, false)[0]);
 
         var (back, fore) = (view.BackColor, view.ForeColor);
-        Click("btnChageColor");
+        Click("btnChangeColor");
         Assert.Equal((fore, back), (view.BackColor, view.ForeColor));
 
         foreach (var state in new[] { FormWindowState.Maximized, FormWindowState.Minimized, FormWindowState.Normal })
