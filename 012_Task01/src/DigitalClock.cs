@@ -11,7 +11,7 @@ namespace Task01
     /// </summary>
     public class DigitalClock : UserControl
     {
-        bool showHundreths;
+        bool showHundredths;
         Color digitForeground;
         Color clockBackground;
     
@@ -23,16 +23,16 @@ namespace Task01
         {
             digitForeground = Color.White;
             clockBackground = Color.Black;
-            showHundreths = false;
+            showHundredths = false;
         }
     
         [Category("Appearance")]
         [Description("when set to true sets edge style to sunken; if set to false sets edge style to none")]
         [DefaultValue(false)]
-        public bool ShowHundreths
+        public bool ShowHundredths
         {
-            get => showHundreths; 
-            set => showHundreths=value;       
+            get => showHundredths; 
+            set => showHundredths=value;       
         }
 
         [Category("Appearance")]
