@@ -152,9 +152,7 @@ namespace Task07
                 // Crearemos los paneles para cada linea.
                 foreach (string p in content)
                 {
-                    // This must split on the same character as SEPARATOR, or files written by
-                    // SaveData stop loading.
-                    string[] part = p.Split(','); // spliteamos las partes
+                    string[] part = p.Split(SEPARATOR); // spliteamos las partes
 
                     // la info de la fila la guardamos en un array, donde cada cosa son tmb datos q tenemos qe recoger
                     /* 
