@@ -26,16 +26,14 @@ namespace Utilities
             int x = random.Next(maxX + 1);
             int y = random.Next(maxY + 1);
 
-            Point point = new Point(x, y);
-            return point;
+            return new Point(x, y);
         }
         public static Color GetRandomColor()
         {           
             Random random = new Random();
             // Next(256) yields 0 to 255 per channel, and the three-argument FromArgb sets alpha to
             // 255, so the color is always opaque.
-            Color color = Color.FromArgb(random.Next(256), random.Next(256), random.Next(256));
-            return color;
+            return Color.FromArgb(random.Next(256), random.Next(256), random.Next(256));
         }
 
     }

@@ -16,15 +16,13 @@ namespace Task07.Service
             };
 
             //promjenili smo u AutomobilView jer u modelu nemamo notify property changed
-            AutomobilView automobil = new AutomobilView ()
+            return new AutomobilView()
             {
                 Vrsta = vrsta,
                 RegistracijskaOznaka = "24 6543 213 665",
                 Boja = "Srebrna",
                 GodinaPrveRegistracije = 1990
             };
-
-            return automobil;
         }
     }
 }
